@@ -58,10 +58,6 @@ namespace UnityEngine {
 	public class Component : Object {
 		internal GameObject owner;
 
-		public GameObject gameObject {
-			get { return owner; }
-		}
-
 		public T GetComponent<T> () {
 			return owner.GetComponent<T> ();
 		}
